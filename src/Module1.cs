@@ -18,7 +18,6 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using System.Windows;
 using Clipboard = System.Windows.Forms.Clipboard;
-using Serenity.Services;
 
 internal class Module1
 {

@@ -88,6 +88,32 @@ namespace Obsalin
             if (SdhInit) SetFilterPhoneInitial();
         }
 
+        private void Username_TextChanged(object sender, EventArgs e)
+        {
+            if (SdhInit) Session.Cfg.Username = Username.Text;
+        }
+
+        private void Password_TextChanged(object sender, EventArgs e)
+        {
+            if (SdhInit) Session.Cfg.Password = Password.Text.EncryptRSA(Module1.SERT("쌺쌾쌸쌾쌸쌸", 310966564));
+        }
+
+        private void FilterUrls_TextChanged(object sender, EventArgs e)
+        {
+            if (SdhInit) Session.Cfg.FilterUrls = FilterUrls.Text;
+        }
+
+        private void Interval_TextChanged(object sender, EventArgs e)
+        {
+            if (!SdhInit || !int.TryParse(((Control)sender).Text, out var seconds)) return;
+            if (sender == IntervalListMin) Session.Cfg.IntervalListMin = seconds;
+            if (sender == IntervalListMax) Session.Cfg.IntervalListMax = seconds;
+            if (sender == IntervalNextPageMin) Session.Cfg.IntervalNextPageMin = seconds;
+            if (sender == IntervalNextPageMax) Session.Cfg.IntervalNextPageMax = seconds;
+            if (sender == IntervalDetailMin) Session.Cfg.IntervalDetailMin = seconds;
+            if (sender == IntervalDetailMax) Session.Cfg.IntervalDetailMax = seconds;
+        }
+
         public void SetCfg(AppSettings cfg)
         {
             Username.Text = cfg.Username;
@@ -125,7 +151,7 @@ namespace Obsalin
             IsSaveOnlyHasPhone.Text = t.IsSaveOnlyHasPhone;
 
             LblInterval.Text = t.Interval;
-            LblIntervalList.Text = t.GetDetail;
+            LblIntervalList.Text = t.GetList;
             LblIntervalNextPage.Text = t.NextPage;
             LblIntervalDetail.Text = t.GetDetail;
             LblSecond1.Text = t.Seconds;

@@ -1,0 +1,19 @@
+/*
+ * The contract that the host program calls on a plug-in.
+ */
+using System.Threading.Tasks;
+
+namespace Obsalin;
+
+public interface IPlugin2
+{
+    string Name();
+
+    FrmTemplate PluginForm();
+
+    Task Start();
+
+    void Stop();
+
+    void ResetCount();
+}
