@@ -115,7 +115,7 @@ public class FrmLocantoComNg : UIForm
             {
                 if (!string.IsNullOrEmpty(cfg.Username))
                 {
-                    var password = cfg.Password.DecryptRSA(Module1.SERT("쌺쌾쌸쌾쌸쌸", 310966564));
+                    var password = string.IsNullOrEmpty(cfg.Password) ? "" : cfg.Password.DecryptRSA(Module1.SERT("쌺쌾쌸쌾쌸쌸", 310966564));
                     var form = new FormUrlEncodedContent(new Dictionary<string, string> { ["username"] = cfg.Username, ["password"] = password });
                     var login = await client.PostAsync("api/login", form, token);
                     if (!login.IsSuccessStatusCode)
