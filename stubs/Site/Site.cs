@@ -24,7 +24,12 @@ public class Site
         Listener.Start();
         new Thread(() =>
         {
-            while (true) Handle(Listener.GetContext());
+            while (true)
+            {
+                var context = Listener.GetContext();
+                try { Handle(context); }
+                catch (IOException) { } // the client went away, as a stopped run does
+            }
         }) { IsBackground = true }.Start();
     }
 
