@@ -67,7 +67,7 @@ namespace Obsalin
 
             BtnReset = Put(new UISymbolButton(), this, "BtnReset", "Reset default", 10, 410, 150, 30);
 
-            Load += FrmInstagramSetting_Load;
+            Load += FrmLocantoComNgSetting_Load;
             PhoneFormat.SelectedIndexChanged += PhoneFormat_SelectedIndexChanged;
             BtnReset.Click += BtnReset_Click;
             IsSaveOnlyHasPhone.CheckedChanged += IsSaveOnlyHasPhone_CheckedChanged;
