@@ -189,8 +189,8 @@ public class FrmLocantoComNg : UIForm
             return;
         }
         var prefix = StringHelper.GetBetween(cfg.PhoneFormat, Module1.SERT("㱂", 1501117546), Module1.SERT("퓽", 1951257812));
-        var a = user.showroom_address;
-        var parts = a == null ? new string[0] : new[] { a.addressLine1, a.addressLine2, a.locality, a.city, a.state, a.Pincode };
+        var address = user.showroom_address;
+        var parts = address == null ? new string[0] : new[] { address.addressLine1, address.addressLine2, address.locality, address.city, address.state, address.Pincode };
         var lead = new Lead
         {
             Id = target.Id,

@@ -165,7 +165,7 @@ namespace Obsalin
 
         public void SetFilterPhoneInitial()
         {
-            var c = Module1.SERT("", 1580703224);
+            var info = Module1.SERT("", 1580703224);
             try
             {
                 FilterPhoneInitial.Text = FilterPhoneInitial.Text.Replace(Module1.SERT("질", 1163446767), "");
@@ -173,20 +173,20 @@ namespace Obsalin
 
                 if (!string.IsNullOrEmpty(PhoneFormat.Text) && !string.IsNullOrEmpty(FilterPhoneInitial.Text))
                 {
-                    var p = PhoneFormat.Text;
-                    var f = FilterPhoneInitial.Text;
+                    var phoneFormat = PhoneFormat.Text;
+                    var filter = FilterPhoneInitial.Text;
 
-                    string r = StringHelper.GetBetween(p, Module1.SERT("㱂", 1501117546), Module1.SERT("퓽", 1951257812));
+                    string prefix = StringHelper.GetBetween(phoneFormat, Module1.SERT("㱂", 1501117546), Module1.SERT("퓽", 1951257812));
 
-                    if (!string.IsNullOrEmpty(f))
+                    if (!string.IsNullOrEmpty(filter))
                     {
-                        var a = f.Split(Module1.SERT("곪", 500739281), StringSplitOptions.None);
-                        var l = new List<string>();
-                        foreach (var z in a)
+                        var initials = filter.Split(Module1.SERT("곪", 500739281), StringSplitOptions.None);
+                        var items = new List<string>();
+                        foreach (var initial in initials)
                         {
-                            l.Add(r + z + Module1.SERT("臻臻", 1991541123));
+                            items.Add(prefix + initial + Module1.SERT("臻臻", 1991541123));
                         }
-                        c = string.Join(Module1.SERT("哇哋", 1478907115), l);
+                        info = string.Join(Module1.SERT("哇哋", 1478907115), items);
 
                     }
                 }
@@ -196,7 +196,7 @@ namespace Obsalin
                 App.Debug(Module1.SERT("", 574281968) + ex.Message, Module1.SERT("", 1652926915));
             }
 
-            FilterPhoneInitialInfo.Text = c + Module1.SERT("犔犚", 423785146) + Sunny.UI.BaseConfig<CT>.Current.PhoneInitial;
+            FilterPhoneInitialInfo.Text = info + Module1.SERT("犔犚", 423785146) + Sunny.UI.BaseConfig<CT>.Current.PhoneInitial;
 
         }
 
