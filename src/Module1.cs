@@ -2,22 +2,8 @@
  * Turns a string back into its readable form by XOR-ing each character with a key, but only for
  * code in this same assembly; any other caller gets null.
  */
-using System.Linq;
-using System.Net.Http;
-using System.Net.Sockets;
 using System.Text;
-using Obsalin;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 using System.Reflection;
-using System.Security.Cryptography;
-using System.Security.Policy;
-using Microsoft.CSharp;
-using System.CodeDom.Compiler;
-using System.Drawing.Drawing2D;
-using System.Windows.Forms;
-using System.Windows;
-using Clipboard = System.Windows.Forms.Clipboard;
 
 internal class Module1
 {
@@ -31,10 +17,9 @@ internal class Module1
 		if (Assembly.GetExecutingAssembly().FullName == Assembly.GetCallingAssembly().FullName)
 		{
 			StringBuilder result = new StringBuilder();
-			string source = text;
-			for (int index = 0; index < source.Length; index++)
+			for (int index = 0; index < text.Length; index++)
 			{
-				char current = source[index];
+				char current = text[index];
 				result.Append((char)(current ^ key));
 			}
 			return result.ToString();

@@ -3,11 +3,10 @@
  * stop and counter resets all go to the working window.
  */
 using System.Threading.Tasks;
-using Obsalin;
 
 namespace Obsalin
 {
-    public class AppPlugin : Obsalin.IPlugin2
+    public class AppPlugin : IPlugin2
     {
         public readonly Account Account;
 
