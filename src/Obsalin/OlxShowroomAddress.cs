@@ -8,8 +8,6 @@
  * exactly what its setter received.
  */
 using System.Diagnostics;
-using System.Diagnostics.CodeAnalysis;
-using System.Runtime.CompilerServices;
 
 // ReSharper disable once CheckNamespace
 namespace Obsalin

@@ -7,8 +7,6 @@
  * need no call order; every setter stores its value unchanged and every getter returns it.
  */
 using System.Diagnostics;
-using System.Security.Cryptography;
-using System.Runtime.CompilerServices;
 
 // ReSharper disable once CheckNamespace
 namespace Obsalin

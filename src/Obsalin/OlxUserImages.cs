@@ -4,8 +4,6 @@
  * was stored, with no checks.
  */
 using System.Diagnostics;
-using System.Diagnostics.CodeAnalysis;
-using System.Runtime.CompilerServices;
 
 // ReSharper disable once CheckNamespace
 namespace Obsalin
