@@ -396,8 +396,7 @@ namespace Obsalin
 		private string _phone;
 
 		/// <summary>
-		/// Stays null when the profile carries no showroom address, which the shown code does not
-		/// guard against before use.
+		/// Stays null when the profile carries no showroom address.
 		/// </summary>
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private OlxShowroomAddress _showroomAddress;
